@@ -104,8 +104,8 @@ namespace AP1_Cofiguration_Tool
 
             DateTime dateTime = DateTime.Now;
             string DateString = string.Format("{0:F}", dateTime);
-            // The "us" culture fixes the month names, whatever the user's locale is.
-            string result = dateTime.ToString("dd MMMM yyyy HH:mm:ss ", System.Globalization.CultureInfo.GetCultureInfo("us"));
+            // The "en-US" culture fixes the month names, whatever the user's locale is.
+            string result = dateTime.ToString("dd MMMM yyyy HH:mm:ss ", System.Globalization.CultureInfo.GetCultureInfo("en-US"));
             List<string> data = FindLine(filePath);
             string datastr = "; Last modified " + result + " by " + ApplicationSettings.Instance.VersionText;
             data.Insert(0, datastr);
@@ -162,6 +162,8 @@ namespace AP1_Cofiguration_Tool
             tabPage.Text = title;
             tabPage.Controls.Add(value);
             tabControlMain.TabPages.Add(tabPage);
+            // Showing the page creates its controls, so the tab's Load runs now.
+            tabControlMain.SelectedTab = tabPage;
         }
 
         /// <summary>
@@ -179,6 +181,8 @@ namespace AP1_Cofiguration_Tool
                 settings = SettingsData.init();
             }
             filePath = Utility.getDefaultPath();
+            // Selected must not keep the values of tabs that have not loaded yet.
+            tabControlMain.Selected -= tabControlMain_Selected;
             // Removes the designer's placeholder page before the real tabs are added.
             tabControlMain.TabPages.RemoveAt(0);
 
@@ -198,6 +202,8 @@ namespace AP1_Cofiguration_Tool
             CreateTabPage("Connectivity", tabList[4]);
             CreateTabPage("Server", tabList[5]);
             CreateTabPage("Information", tabList[6]);
+            tabControlMain.SelectedIndex = 0;
+            tabControlMain.Selected += tabControlMain_Selected;
         }
 
         /// <summary>

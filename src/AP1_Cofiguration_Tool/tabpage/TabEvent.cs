@@ -200,16 +200,16 @@ namespace AP1_Cofiguration_Tool.tabpage
 
         private void SetEventThresholdToValue(EventThreshold eventThreshold)
         {
-            this.numericHarshbrkThresholdX.Text = eventThreshold.HarshbrkThresholdX.ToString();
-            this.numericHarshbrkThresholdY.Text = eventThreshold.HarshbrkThresholdY.ToString();
-            this.numericHarshbrkHzX.Text = eventThreshold.HarshbrkHzX.ToString();
-            this.numericHarshbrkHzY.Text = eventThreshold.HarshbrkHzY.ToString();
-            this.numericImpactHzX.Text = eventThreshold.ImpactHzX.ToString();
-            this.numericImpactHzY.Text = eventThreshold.ImpactHzY.ToString();
-            this.numericImpactHzZ.Text = eventThreshold.ImpactHzZ.ToString();
-            this.numericImpactThresholdX.Text = eventThreshold.ImpactThresholdX.ToString();
-            this.numericImpactThresholdY.Text = eventThreshold.ImpactThresholdY.ToString();
-            this.numericImpactThresholdZ.Text = eventThreshold.ImpactThresholdZ.ToString();
+            this.numericHarshbrkThresholdX.Value = eventThreshold.HarshbrkThresholdX;
+            this.numericHarshbrkThresholdY.Value = eventThreshold.HarshbrkThresholdY;
+            this.numericHarshbrkHzX.Value = eventThreshold.HarshbrkHzX;
+            this.numericHarshbrkHzY.Value = eventThreshold.HarshbrkHzY;
+            this.numericImpactHzX.Value = eventThreshold.ImpactHzX;
+            this.numericImpactHzY.Value = eventThreshold.ImpactHzY;
+            this.numericImpactHzZ.Value = eventThreshold.ImpactHzZ;
+            this.numericImpactThresholdX.Value = eventThreshold.ImpactThresholdX;
+            this.numericImpactThresholdY.Value = eventThreshold.ImpactThresholdY;
+            this.numericImpactThresholdZ.Value = eventThreshold.ImpactThresholdZ;
         }
 
         protected void GSensorInitValues()
@@ -222,9 +222,9 @@ namespace AP1_Cofiguration_Tool.tabpage
             base.ComboBoxSelectedIndex(this.comboBoxSensitivity, this.settings.GsensorData.Sensitivity.ToString());
             this.checkBoxAdjGtoV.Checked = (1 == this.settings.GsensorData.AdjustSpeed);
             this.checkBoxTurnZAxisOn.Checked = (1 == this.settings.GsensorData.ZAxisOn);
-            this.numericEcallX.Text = this.settings.GsensorData.TEcallX.ToString();
-            this.numericEcallY.Text = this.settings.GsensorData.TEcallY.ToString();
-            this.numericEcallZ.Text = this.settings.GsensorData.TEcallZ.ToString();
+            this.numericEcallX.Value = this.settings.GsensorData.TEcallX;
+            this.numericEcallY.Value = this.settings.GsensorData.TEcallY;
+            this.numericEcallZ.Value = this.settings.GsensorData.TEcallZ;
             this.SetEventThresholdToValue(this.settings.GsensorData.EventThreshold);
             this.checkBoxTriggerImactOnly.Checked = (1 == this.settings.GsensorData.HighImpactOnly);
             // G-sensor recording cannot be toggled while RecordMode is 1 or 3; the stored Record

@@ -1,0 +1,47 @@
+using System.IO;
+using AP1_Cofiguration_Tool;
+using AP1_Cofiguration_Tool.data_struct;
+using AP1_Cofiguration_Tool.tabpage;
+using AP1_Cofiguration_Tool.tabpage.@global;
+using Xunit;
+
+namespace AP1_Configuration_Tool.Tests
+{
+    /// <summary>
+    /// Each tab, as the main window made it, shows settings given through UpdateValues; the
+    /// section's own data is then reset, so that what WriteConfig saves comes from the controls.
+    /// </summary>
+    public class TabTests
+    {
+        private static string NewFile()
+        {
+            return Path.Combine(Ui.NewFolder(), "tab.ini");
+        }
+
+        [Fact]
+        public void Event_WritesTheValuesItShows()
+        {
+            string file = NewFile();
+            SettingsData shown = SettingsData.init();
+            shown.EventData = new EventData(rapidDecelerationEnable: 0, rapidDecelerationSpeed: 15, rapidDecelerationTimes: 3, rapidDecelerationSound: 0,
+                speedingRecord: 1, speedingLimit: 100, speedingSound: 2, panicButtonRecord: 0, panicSound: 3, speedSource: 1);
+            shown.GsensorData = new GsensorData(0, 0, 1, 0, 0, 7, new EventThreshold(1100, 1200, 1300, 2, 3, 4, 500, 600, 5, 6), 3100, 3200, 3300, 0);
+            EventData expected = shown.EventData;
+            GsensorData expectedGsensor = shown.GsensorData;
+            using (Form_Main form = Ui.StartMain())
+            {
+                TabEvent tab = Ui.Find<TabEvent>(form, "TabEvent");
+                tab.UpdateValues(shown);
+                shown.EventData = new EventData();
+                shown.GsensorData = new GsensorData();
+                tab.WriteConfig(file);
+            }
+            // The ADAS tab shows the warnings, and the speed source is stored as it is chosen.
+            Ui.AssertProperties(expected, EventData.readConfig(file), "SpeedSource", "FcwEnable", "FcwRepeat", "FcwRecord", "FcwSensitivity", "FcwSound", "Fcw2Sound",
+                "HmwEnable", "HmwRepeat", "HmwReAlert", "HmwSensitivity", "HmwSound", "LdwEnable", "LdwSpeed", "LdwLeftSensitivity", "LdwRightSensitivity", "LdwSound");
+            GsensorData read = GsensorData.readConfig(file);
+            Ui.AssertProperties(expectedGsensor, read, "EventThreshold");
+            Ui.AssertProperties(expectedGsensor.EventThreshold, read.EventThreshold);
+        }
+    }
+}
