@@ -39,6 +39,8 @@ namespace AP1_Configuration_Tool.Tests
                 Assert.Equal(File.ReadAllText(Utility.getPathWithApplicationPath()), File.ReadAllText(Ui.DefaultSettingsPath()));
                 Assert.Equal("120", Ui.Find<TextBox>(form, "textBoxSpeedingSpeedLimit").Text);
                 Assert.Equal(2500, Ui.Find<NumericUpDown>(form, "numericImpactThresholdX").Value);
+                // The file's POWERTYPE, not the 6 that DeviceData reads when the key is missing.
+                Assert.Equal(0, Ui.Find<NumericUpDown>(form, "numericPowerType").Value);
             }
         }
 

@@ -1,7 +1,9 @@
 using System.IO;
+using System.Windows.Forms;
 using AP1_Cofiguration_Tool;
 using AP1_Cofiguration_Tool.data_struct;
 using AP1_Cofiguration_Tool.tabpage;
+using AP1_Cofiguration_Tool.tabpage.data_struct;
 using AP1_Cofiguration_Tool.tabpage.@global;
 using Xunit;
 
@@ -42,6 +44,43 @@ namespace AP1_Configuration_Tool.Tests
             GsensorData read = GsensorData.readConfig(file);
             Ui.AssertProperties(expectedGsensor, read, "EventThreshold");
             Ui.AssertProperties(expectedGsensor.EventThreshold, read.EventThreshold);
+        }
+
+        [Fact]
+        public void Device_WritesTheValuesItShows()
+        {
+            string file = NewFile();
+            SettingsData shown = SettingsData.init();
+            shown.DeviceData = new DeviceData(1, 7, 2, 15, 12.3, sleepEnable: 0, registerInterval: 5, wakeUpInterval: 4, gpiBoot: 0, gSensorThreshold: 3, gSensorMoveDelay: 90, gSensorWakeUp: 1);
+            DeviceData expected = shown.DeviceData;
+            using (Form_Main form = Ui.StartMain())
+            {
+                TabDevice tab = Ui.Find<TabDevice>(form, "TabDevice");
+                tab.UpdateValues(shown);
+                shown.DeviceData = new DeviceData();
+                tab.WriteConfig(file);
+            }
+            // The CAN loads and the voltages other than the sleep voltage are not saved.
+            Ui.AssertProperties(expected, DeviceData.readConfig(file), "AccOnVolt", "AccOffVolt", "IgnOnCanLoad", "IgnOffCanLoad", "WinterStartVoltage", "WinterStopVoltage");
+        }
+
+        [Fact]
+        public void Device_PowerType7_LocksTheEventSpeedSourceToGpsOnly()
+        {
+            using (Form_Main form = Ui.StartMain())
+            {
+                TabControl tabs = Ui.Find<TabControl>(form, "tabControlMain");
+                ComboBox speedSource = Ui.Find<ComboBox>(form, "ComboBoxSpeedSource");
+                Ui.Find<NumericUpDown>(form, "numericPowerType").Value = 7;
+                tabs.SelectedIndex = 3;
+                Assert.Equal("GPS Only", speedSource.Text);
+                Assert.False(speedSource.Enabled);
+                tabs.SelectedIndex = 0;
+                Ui.Find<NumericUpDown>(form, "numericPowerType").Value = 2;
+                tabs.SelectedIndex = 3;
+                Assert.True(speedSource.Enabled);
+                Assert.Equal(2, Ui.Find<NumericUpDown>(form, "numericPowerType").Value);
+            }
         }
     }
 }
