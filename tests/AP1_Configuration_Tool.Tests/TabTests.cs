@@ -82,5 +82,40 @@ namespace AP1_Configuration_Tool.Tests
                 Assert.Equal(2, Ui.Find<NumericUpDown>(form, "numericPowerType").Value);
             }
         }
+
+        [Fact]
+        public void Record_WritesTheValuesItShows()
+        {
+            string file = NewFile();
+            SettingsData shown = SettingsData.init();
+            shown.RecordData = new RecordData(3, 2, 15, 60, 5, 20, 1, 0, 0, 0, 7, "secret 7");
+            RecordData expected = shown.RecordData;
+            using (Form_Main form = Ui.StartMain())
+            {
+                TabRecord tab = Ui.Find<TabRecord>(form, "TabRecord");
+                tab.UpdateValues(shown);
+                shown.RecordData = new RecordData();
+                tab.WriteConfig(file);
+            }
+            Ui.AssertProperties(expected, RecordData.readConfig(file));
+        }
+
+        [Fact]
+        public void Record_RecordMode1_GreysTheEventRecordBoxes()
+        {
+            using (Form_Main form = Ui.StartMain())
+            {
+                TabControl tabs = Ui.Find<TabControl>(form, "tabControlMain");
+                Ui.Find<NumericUpDown>(form, "numericRecordMode").Value = 0;
+                tabs.SelectedIndex = 3;
+                Assert.True(Ui.Find<CheckBox>(form, "checkBoxRecord").Enabled);
+                Assert.True(Ui.Find<CheckBox>(form, "checkBoxSpeedingRecord").Enabled);
+                tabs.SelectedIndex = 1;
+                Ui.Find<NumericUpDown>(form, "numericRecordMode").Value = 1;
+                tabs.SelectedIndex = 3;
+                Assert.False(Ui.Find<CheckBox>(form, "checkBoxRecord").Enabled);
+                Assert.False(Ui.Find<CheckBox>(form, "checkBoxSpeedingRecord").Enabled);
+            }
+        }
     }
 }

@@ -101,7 +101,6 @@ namespace AP1_Cofiguration_Tool.data_struct
          */
         public void writeConfig(string filePath)
         {
-            // PARKING_MODE_ENABLE is read by readConfig but has no write call in this method.
             UserPreference.WriteConfig(filePath, "RECORD", "RECORD_MODE", recordMode.ToString());
             UserPreference.WriteConfig(filePath, "RECORD", "VIDEO_QUALITY", videoQuality.ToString());
             UserPreference.WriteConfig(filePath, "RECORD", "VIDEO_FPS", videoFps.ToString());
@@ -110,6 +109,7 @@ namespace AP1_Cofiguration_Tool.data_struct
             UserPreference.WriteConfig(filePath, "RECORD", "EVTREC_POST", evtRecPost.ToString());
             UserPreference.WriteConfig(filePath, "RECORD", "AUDIO", audio.ToString());
             UserPreference.WriteConfig(filePath, "RECORD", "OVERWRITE", overwrite.ToString());
+            UserPreference.WriteConfig(filePath, "RECORD", "PARKING_MODE_ENABLE", parkingMode.ToString());
             UserPreference.WriteConfig(filePath, "RECORD", "SD_DRIVING_ENABLE", sdDrvingEnable.ToString());
             UserPreference.WriteConfig(filePath, "RECORD", "SD_DRIVING_OVERWRITE", sdDrivingOverwrite.ToString());
             // Mirrors readConfig: an empty encryption number is written as an empty value, and any
