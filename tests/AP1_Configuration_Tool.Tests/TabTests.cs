@@ -117,5 +117,33 @@ namespace AP1_Configuration_Tool.Tests
                 Assert.False(Ui.Find<CheckBox>(form, "checkBoxSpeedingRecord").Enabled);
             }
         }
+
+        [Fact]
+        public void Adas_WritesTheCameraAndTheWarningsItShows()
+        {
+            string file = NewFile();
+            SettingsData shown = SettingsData.init();
+            shown.AdasData = new AdasData(1, 200, 100, 150, 200, -10, 450, 1000, 1080, 1920, new VehicleInfoData("Model X", "Maker", "2020"));
+            shown.EventData = new EventData(0, 1, 0, 5, 2, 3, 0, 1, 1, 4, 2, 0, 60, 2, 4, 3);
+            AdasData expected = shown.AdasData;
+            EventData expectedWarnings = shown.EventData;
+            using (Form_Main form = Ui.StartMain())
+            {
+                TabAdas tab = Ui.Find<TabAdas>(form, "TabAdas");
+                tab.UpdateValues(shown);
+                // The Event tab writes the warnings that the ADAS tab keeps into the same settings.
+                Ui.Find<TabEvent>(form, "TabEvent").UpdateValues(shown);
+                // The vanishing line's bounds follow the image height shown.
+                Assert.Equal(AdasMinMaxValue.getVyMax(1080), Ui.Find<NumericUpDown>(form, "numericVanishingLine").Maximum);
+                shown.AdasData = new AdasData();
+                shown.EventData = new EventData();
+                form.WriteConfig(file);
+            }
+            AdasData read = AdasData.readConfig(file);
+            Ui.AssertProperties(expected, read, "VehicleInfo");
+            Ui.AssertProperties(expected.VehicleInfo, read.VehicleInfo);
+            Ui.AssertProperties(expectedWarnings, EventData.readConfig(file), "RapidDecelerationEnable", "RapidDecelerationSpeed", "RapidDecelerationTimes",
+                "RapidDecelerationSound", "SpeedingRecord", "SpeedingLimit", "SpeedingSound", "PanicButtonRecord", "PanicSound", "SpeedSource");
+        }
     }
 }
