@@ -145,5 +145,25 @@ namespace AP1_Configuration_Tool.Tests
             Ui.AssertProperties(expectedWarnings, EventData.readConfig(file), "RapidDecelerationEnable", "RapidDecelerationSpeed", "RapidDecelerationTimes",
                 "RapidDecelerationSound", "SpeedingRecord", "SpeedingLimit", "SpeedingSound", "PanicButtonRecord", "PanicSound", "SpeedSource");
         }
+
+        [Fact]
+        public void Connectivity_WritesTheValuesItShows()
+        {
+            string file = NewFile();
+            SettingsData shown = SettingsData.init();
+            shown.ConnectivityData = new ConnectivityData(0, "*99#", "apn.test", "user", "pw", 2, "+4912345", 1, "26201", 1, 3, 4,
+                "ssid1", "pass1", "ssid2", "pass2", "ssid3", "pass3", "ssid4", "pass4", "ssid5", "pass5",
+                "ssid6", "pass6", "ssid7", "pass7", "ssid8", "pass8", "ssid9", "pass9", "ssid10", "pass10",
+                "remote", "remotepass", "token");
+            ConnectivityData expected = shown.ConnectivityData;
+            using (Form_Main form = Ui.StartMain())
+            {
+                TabConnectivity tab = Ui.Find<TabConnectivity>(form, "TabConnectivity");
+                tab.UpdateValues(shown);
+                shown.ConnectivityData = new ConnectivityData();
+                tab.WriteConfig(file);
+            }
+            Ui.AssertProperties(expected, ConnectivityData.readConfig(file));
+        }
     }
 }
