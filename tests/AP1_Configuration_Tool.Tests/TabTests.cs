@@ -165,5 +165,22 @@ namespace AP1_Configuration_Tool.Tests
             }
             Ui.AssertProperties(expected, ConnectivityData.readConfig(file));
         }
+
+        [Fact]
+        public void Server_WritesTheValuesItShows()
+        {
+            string file = NewFile();
+            SettingsData shown = SettingsData.init();
+            shown.ServerData = new ServerData(0, "ws://127.0.0.1:6000/api", "", "das-key", 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16, 17, 18, 19, 20, 21, 22, 23);
+            ServerData expected = shown.ServerData;
+            using (Form_Main form = Ui.StartMain())
+            {
+                TabServer tab = Ui.Find<TabServer>(form, "TabServer");
+                tab.UpdateValues(shown);
+                shown.ServerData = new ServerData();
+                tab.WriteConfig(file);
+            }
+            Ui.AssertProperties(expected, ServerData.readConfig(file));
+        }
     }
 }
