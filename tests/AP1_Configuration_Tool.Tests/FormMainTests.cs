@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using AP1_Cofiguration_Tool;
 using AP1_Cofiguration_Tool.data_struct;
 using AP1_Cofiguration_Tool.@global;
+using AP1_Cofiguration_Tool.tabpage.data_struct;
 using Xunit;
 
 namespace AP1_Configuration_Tool.Tests
@@ -73,12 +74,14 @@ namespace AP1_Configuration_Tool.Tests
             Assert.StartsWith("; Last modified ", lines[0]);
             Assert.EndsWith(" by " + ApplicationSettings.Instance.VersionText, lines[0]);
             Assert.Single(lines, line => line.StartsWith(";"));
-            foreach (string section in new[] { "DEVICE", "EVENT" })
+            foreach (string section in new[] { "DEVICE", "RECORD", "ADASCAMERA", "EVENT", "CONNECTIVITY", "SERVER", "SYSTEM" })
             {
                 Assert.Contains("[" + section + "]", lines);
             }
             Assert.Equal(90, EventData.readConfig(file).SpeedingLimit);
             Assert.Equal(1234, GsensorData.readConfig(file).EventThreshold.ImpactThresholdX);
+            Assert.Equal(3, DeviceData.readConfig(file).PowerType);
+            Assert.Equal("VIN123", InformationData.readConfig(file).Vin);
         }
 
         [Fact]

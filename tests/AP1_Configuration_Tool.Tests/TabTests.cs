@@ -182,5 +182,22 @@ namespace AP1_Configuration_Tool.Tests
             }
             Ui.AssertProperties(expected, ServerData.readConfig(file));
         }
+
+        [Fact]
+        public void Information_WritesTheValuesItShows_DaylightSavingStartAndEndIncluded()
+        {
+            string file = NewFile();
+            SettingsData shown = SettingsData.init();
+            shown.InformationData = new InformationData(-60, 0, 1, 3, 5, 6, 2, 10, 4, 0, 3, "B-XY 123", "driver7", "4100", "VIN0042");
+            InformationData expected = shown.InformationData;
+            using (Form_Main form = Ui.StartMain())
+            {
+                TabInformation tab = Ui.Find<TabInformation>(form, "TabInformation");
+                tab.UpdateValues(shown);
+                shown.InformationData = new InformationData();
+                tab.WriteConfig(file);
+            }
+            Ui.AssertProperties(expected, InformationData.readConfig(file));
+        }
     }
 }
