@@ -1,3 +1,4 @@
+using System;
 using System.IO;
 using System.Windows.Forms;
 using AP1_Cofiguration_Tool;
@@ -5,6 +6,7 @@ using AP1_Cofiguration_Tool.data_struct;
 using AP1_Cofiguration_Tool.tabpage;
 using AP1_Cofiguration_Tool.tabpage.data_struct;
 using AP1_Cofiguration_Tool.tabpage.@global;
+using AP1_Cofiguration_Tool.tabpage.parent;
 using Xunit;
 
 namespace AP1_Configuration_Tool.Tests
@@ -15,29 +17,35 @@ namespace AP1_Configuration_Tool.Tests
     /// </summary>
     public class TabTests
     {
-        private static string NewFile()
+        /// <summary>
+        /// Shows the settings on the named tab, resets the section's data, and returns the file
+        /// that the tab's WriteConfig wrote.
+        /// </summary>
+        private static string WriteThroughTab(string tabName, SettingsData shown, Action<SettingsData> resetSection)
         {
-            return Path.Combine(Ui.NewFolder(), "tab.ini");
+            string file = Path.Combine(Ui.NewFolder(), "tab.ini");
+            using (Form_Main form = Ui.StartMain())
+            {
+                abstractTabControl tab = Ui.Find<abstractTabControl>(form, tabName);
+                tab.UpdateValues(shown);
+                resetSection(shown);
+                tab.WriteConfig(file);
+            }
+            return file;
         }
 
         [Fact]
         public void Event_WritesTheValuesItShows()
         {
-            string file = NewFile();
             SettingsData shown = SettingsData.init();
-            shown.EventData = new EventData(rapidDecelerationEnable: 0, rapidDecelerationSpeed: 15, rapidDecelerationTimes: 3, rapidDecelerationSound: 0,
+            EventData expected = shown.EventData = new EventData(rapidDecelerationEnable: 0, rapidDecelerationSpeed: 15, rapidDecelerationTimes: 3, rapidDecelerationSound: 0,
                 speedingRecord: 1, speedingLimit: 100, speedingSound: 2, panicButtonRecord: 0, panicSound: 3, speedSource: 1);
-            shown.GsensorData = new GsensorData(0, 0, 1, 0, 0, 7, new EventThreshold(1100, 1200, 1300, 2, 3, 4, 500, 600, 5, 6), 3100, 3200, 3300, 0);
-            EventData expected = shown.EventData;
-            GsensorData expectedGsensor = shown.GsensorData;
-            using (Form_Main form = Ui.StartMain())
+            GsensorData expectedGsensor = shown.GsensorData = new GsensorData(0, 0, 1, 0, 0, 7, new EventThreshold(1100, 1200, 1300, 2, 3, 4, 500, 600, 5, 6), 3100, 3200, 3300, 0);
+            string file = WriteThroughTab("TabEvent", shown, settings =>
             {
-                TabEvent tab = Ui.Find<TabEvent>(form, "TabEvent");
-                tab.UpdateValues(shown);
-                shown.EventData = new EventData();
-                shown.GsensorData = new GsensorData();
-                tab.WriteConfig(file);
-            }
+                settings.EventData = new EventData();
+                settings.GsensorData = new GsensorData();
+            });
             // The ADAS tab shows the warnings, and the speed source is stored as it is chosen.
             Ui.AssertProperties(expected, EventData.readConfig(file), "SpeedSource", "FcwEnable", "FcwRepeat", "FcwRecord", "FcwSensitivity", "FcwSound", "Fcw2Sound",
                 "HmwEnable", "HmwRepeat", "HmwReAlert", "HmwSensitivity", "HmwSound", "LdwEnable", "LdwSpeed", "LdwLeftSensitivity", "LdwRightSensitivity", "LdwSound");
@@ -49,17 +57,9 @@ namespace AP1_Configuration_Tool.Tests
         [Fact]
         public void Device_WritesTheValuesItShows()
         {
-            string file = NewFile();
             SettingsData shown = SettingsData.init();
-            shown.DeviceData = new DeviceData(1, 7, 2, 15, 12.3, sleepEnable: 0, registerInterval: 5, wakeUpInterval: 4, gpiBoot: 0, gSensorThreshold: 3, gSensorMoveDelay: 90, gSensorWakeUp: 1);
-            DeviceData expected = shown.DeviceData;
-            using (Form_Main form = Ui.StartMain())
-            {
-                TabDevice tab = Ui.Find<TabDevice>(form, "TabDevice");
-                tab.UpdateValues(shown);
-                shown.DeviceData = new DeviceData();
-                tab.WriteConfig(file);
-            }
+            DeviceData expected = shown.DeviceData = new DeviceData(1, 7, 2, 15, 12.3, sleepEnable: 0, registerInterval: 5, wakeUpInterval: 4, gpiBoot: 0, gSensorThreshold: 3, gSensorMoveDelay: 90, gSensorWakeUp: 1);
+            string file = WriteThroughTab("TabDevice", shown, settings => settings.DeviceData = new DeviceData());
             // The CAN loads and the voltages other than the sleep voltage are not saved.
             Ui.AssertProperties(expected, DeviceData.readConfig(file), "AccOnVolt", "AccOffVolt", "IgnOnCanLoad", "IgnOffCanLoad", "WinterStartVoltage", "WinterStopVoltage");
         }
@@ -86,17 +86,9 @@ namespace AP1_Configuration_Tool.Tests
         [Fact]
         public void Record_WritesTheValuesItShows()
         {
-            string file = NewFile();
             SettingsData shown = SettingsData.init();
-            shown.RecordData = new RecordData(3, 2, 15, 60, 5, 20, 1, 0, 0, 0, 7, "secret 7");
-            RecordData expected = shown.RecordData;
-            using (Form_Main form = Ui.StartMain())
-            {
-                TabRecord tab = Ui.Find<TabRecord>(form, "TabRecord");
-                tab.UpdateValues(shown);
-                shown.RecordData = new RecordData();
-                tab.WriteConfig(file);
-            }
+            RecordData expected = shown.RecordData = new RecordData(3, 2, 15, 60, 5, 20, 1, 0, 0, 0, 7, "secret 7");
+            string file = WriteThroughTab("TabRecord", shown, settings => settings.RecordData = new RecordData());
             Ui.AssertProperties(expected, RecordData.readConfig(file));
         }
 
@@ -121,12 +113,10 @@ namespace AP1_Configuration_Tool.Tests
         [Fact]
         public void Adas_WritesTheCameraAndTheWarningsItShows()
         {
-            string file = NewFile();
+            string file = Path.Combine(Ui.NewFolder(), "tab.ini");
             SettingsData shown = SettingsData.init();
-            shown.AdasData = new AdasData(1, 200, 100, 150, 200, -10, 450, 1000, 1080, 1920, new VehicleInfoData("Model X", "Maker", "2020"));
-            shown.EventData = new EventData(0, 1, 0, 5, 2, 3, 0, 1, 1, 4, 2, 0, 60, 2, 4, 3);
-            AdasData expected = shown.AdasData;
-            EventData expectedWarnings = shown.EventData;
+            AdasData expected = shown.AdasData = new AdasData(1, 200, 100, 150, 200, -10, 450, 1000, 1080, 1920, new VehicleInfoData("Model X", "Maker", "2020"));
+            EventData expectedWarnings = shown.EventData = new EventData(0, 1, 0, 5, 2, 3, 0, 1, 1, 4, 2, 0, 60, 2, 4, 3);
             using (Form_Main form = Ui.StartMain())
             {
                 TabAdas tab = Ui.Find<TabAdas>(form, "TabAdas");
@@ -149,54 +139,30 @@ namespace AP1_Configuration_Tool.Tests
         [Fact]
         public void Connectivity_WritesTheValuesItShows()
         {
-            string file = NewFile();
             SettingsData shown = SettingsData.init();
-            shown.ConnectivityData = new ConnectivityData(0, "*99#", "apn.test", "user", "pw", 2, "+4912345", 1, "26201", 1, 3, 4,
+            ConnectivityData expected = shown.ConnectivityData = new ConnectivityData(0, "*99#", "apn.test", "user", "pw", 2, "+4912345", 1, "26201", 1, 3, 4,
                 "ssid1", "pass1", "ssid2", "pass2", "ssid3", "pass3", "ssid4", "pass4", "ssid5", "pass5",
                 "ssid6", "pass6", "ssid7", "pass7", "ssid8", "pass8", "ssid9", "pass9", "ssid10", "pass10",
                 "remote", "remotepass", "token");
-            ConnectivityData expected = shown.ConnectivityData;
-            using (Form_Main form = Ui.StartMain())
-            {
-                TabConnectivity tab = Ui.Find<TabConnectivity>(form, "TabConnectivity");
-                tab.UpdateValues(shown);
-                shown.ConnectivityData = new ConnectivityData();
-                tab.WriteConfig(file);
-            }
+            string file = WriteThroughTab("TabConnectivity", shown, settings => settings.ConnectivityData = new ConnectivityData());
             Ui.AssertProperties(expected, ConnectivityData.readConfig(file));
         }
 
         [Fact]
         public void Server_WritesTheValuesItShows()
         {
-            string file = NewFile();
             SettingsData shown = SettingsData.init();
-            shown.ServerData = new ServerData(0, "ws://127.0.0.1:6000/api", "", "das-key", 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16, 17, 18, 19, 20, 21, 22, 23);
-            ServerData expected = shown.ServerData;
-            using (Form_Main form = Ui.StartMain())
-            {
-                TabServer tab = Ui.Find<TabServer>(form, "TabServer");
-                tab.UpdateValues(shown);
-                shown.ServerData = new ServerData();
-                tab.WriteConfig(file);
-            }
+            ServerData expected = shown.ServerData = new ServerData(0, "ws://127.0.0.1:6000/api", "", "das-key", 2, 3, 4, 5, 6, 7, 8, 9, 10, 11, 12, 13, 14, 15, 16, 17, 18, 19, 20, 21, 22, 23);
+            string file = WriteThroughTab("TabServer", shown, settings => settings.ServerData = new ServerData());
             Ui.AssertProperties(expected, ServerData.readConfig(file));
         }
 
         [Fact]
         public void Information_WritesTheValuesItShows_DaylightSavingStartAndEndIncluded()
         {
-            string file = NewFile();
             SettingsData shown = SettingsData.init();
-            shown.InformationData = new InformationData(-60, 0, 1, 3, 5, 6, 2, 10, 4, 0, 3, "B-XY 123", "driver7", "4100", "VIN0042");
-            InformationData expected = shown.InformationData;
-            using (Form_Main form = Ui.StartMain())
-            {
-                TabInformation tab = Ui.Find<TabInformation>(form, "TabInformation");
-                tab.UpdateValues(shown);
-                shown.InformationData = new InformationData();
-                tab.WriteConfig(file);
-            }
+            InformationData expected = shown.InformationData = new InformationData(-60, 0, 1, 3, 5, 6, 2, 10, 4, 0, 3, "B-XY 123", "driver7", "4100", "VIN0042");
+            string file = WriteThroughTab("TabInformation", shown, settings => settings.InformationData = new InformationData());
             Ui.AssertProperties(expected, InformationData.readConfig(file));
         }
     }
