@@ -3,6 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using AP1_Cofiguration_Tool;
 using AP1_Cofiguration_Tool.@global;
+using AP1_Cofiguration_Tool.data_struct;
 using AP1_Cofiguration_Tool.menu;
 using Xunit;
 
@@ -14,9 +15,10 @@ namespace AP1_Configuration_Tool.Tests
         public void Settings_OkStoresTheUnitTheTabsShow_CancelStoresNothing()
         {
             bool mphShownAsChosen = false;
+            string file = Path.Combine(Ui.NewFolder(), "mph.ini");
             try
             {
-                using (Form_Main form = Ui.StartMain())
+                using (Form_Main form = Ui.StartMain("[EVENT]\nRAPID_DECEL_SPEED=10\nLDW_ACTIVATION_SPEED=30\n"))
                 {
                     Ui.AnswerDialogs(() => Ui.Click(form, "Settings"), dialog =>
                     {
@@ -25,7 +27,12 @@ namespace AP1_Configuration_Tool.Tests
                     });
                     Assert.Equal("mph", Ui.Find<Label>(form, "LabelSpeedLimit").Text);
                     Assert.Equal("74.6", Ui.Find<TextBox>(form, "textBoxSpeedingSpeedLimit").Text);
-                    Assert.Equal("24.9", Ui.Find<TextBox>(form, "textBoxLdwSpeed").Text);
+                    Assert.Equal("18.6", Ui.Find<TextBox>(form, "textBoxLdwSpeed").Text);
+                    // Saving without an edit gives back the whole km/h that were shown.
+                    form.WriteConfig(file);
+                    EventData saved = EventData.readConfig(file);
+                    Assert.Equal(10, saved.RapidDecelerationSpeed);
+                    Assert.Equal(30, saved.LdwSpeed);
                     Ui.AnswerDialogs(() => Ui.Click(form, "Settings"), dialog =>
                     {
                         mphShownAsChosen = Ui.Find<RadioButton>(dialog, "radioButtonMph").Checked;

@@ -35,11 +35,12 @@ namespace AP1_Cofiguration_Tool.@global
         }
 
         /// <summary>
-        /// 74.6 mph gives 120.03 km/h, which the settings store as 120.
+        /// Rounded to the nearest whole km/h, the unit the settings store: 74.6 mph gives 120,
+        /// 18.6 mph gives 30.
         /// </summary>
         public static double mphToKm(double mph)
         {
-            return mph * kmPerMile;
+            return Math.Round(mph * kmPerMile);
         }
 
         /// <summary>
