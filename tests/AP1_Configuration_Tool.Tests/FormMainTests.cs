@@ -12,7 +12,8 @@ namespace AP1_Configuration_Tool.Tests
     public class FormMainTests
     {
         // A user's settings file: values other than the defaults in several sections.
-        private const string UserSettings = "[DEVICE]\nPOWERTYPE=3\n[EVENT]\nSPEEDING_LIMIT=90\nGSENSOR_MODE=1\nGSENSOR_IMPACT_THRESHOLD_X=1234\nGSENSOR_T_ECALL_Y=3500\n[SYSTEM]\nVIN=VIN123\n";
+        private const string UserSettings = "[DEVICE]\nPOWERTYPE=3\nACC_ON_VOLTAGE=13.6\nACC_OFF_VOLTAGE=12.2\nIGNITION_ON_CANLOAD=9000\nIGNITION_OFF_CANLOAD=1500\n"
+            + "WINTER_PERIOD_START=10\nWINTER_PERIOD_END=3\n[SERVER]\nNET_LICENSE_KEY=key-1\n[EVENT]\nSPEEDING_LIMIT=90\nGSENSOR_MODE=1\nGSENSOR_IMPACT_THRESHOLD_X=1234\nGSENSOR_T_ECALL_Y=3500\n[SYSTEM]\nVIN=VIN123\n";
 
         private static void AssertShowsUserSettings(Form_Main form)
         {
@@ -80,7 +81,9 @@ namespace AP1_Configuration_Tool.Tests
             }
             Assert.Equal(90, EventData.readConfig(file).SpeedingLimit);
             Assert.Equal(1234, GsensorData.readConfig(file).EventThreshold.ImpactThresholdX);
-            Assert.Equal(3, DeviceData.readConfig(file).PowerType);
+            // Values that no tab shows are saved as the file held them.
+            Ui.AssertProperties(new DeviceData(0, 3, 0, 10, 11.8, 13.6, 12.2, 9000, 1500, 10, 3, registerInterval: 1), DeviceData.readConfig(file));
+            Assert.Equal("key-1", ServerData.readConfig(file).LicenseKey);
             Assert.Equal("VIN123", InformationData.readConfig(file).Vin);
         }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 using AP1_Cofiguration_Tool;
@@ -55,13 +56,22 @@ namespace AP1_Configuration_Tool.Tests
         }
 
         [Fact]
-        public void Device_WritesTheValuesItShows()
+        public void Device_WritesTheValuesItShows_WithADecimalPointInACommaCulture()
         {
-            SettingsData shown = SettingsData.init();
-            DeviceData expected = shown.DeviceData = new DeviceData(1, 7, 2, 15, 12.3, sleepEnable: 0, registerInterval: 5, wakeUpInterval: 4, gpiBoot: 0, gSensorThreshold: 3, gSensorMoveDelay: 90, gSensorWakeUp: 1);
-            string file = WriteThroughTab("TabDevice", shown, settings => settings.DeviceData = new DeviceData());
-            // The CAN loads and the voltages other than the sleep voltage are not saved.
-            Ui.AssertProperties(expected, DeviceData.readConfig(file), "AccOnVolt", "AccOffVolt", "IgnOnCanLoad", "IgnOffCanLoad", "WinterStartVoltage", "WinterStopVoltage");
+            CultureInfo userCulture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                SettingsData shown = SettingsData.init();
+                DeviceData expected = shown.DeviceData = new DeviceData(1, 7, 2, 15, 12.3, sleepEnable: 0, registerInterval: 5, wakeUpInterval: 4, gpiBoot: 0, gSensorThreshold: 3, gSensorMoveDelay: 90, gSensorWakeUp: 1);
+                string file = WriteThroughTab("TabDevice", shown, settings => settings.DeviceData = new DeviceData());
+                Assert.Contains("SLEEP_VOLTAGE=12.3", File.ReadAllLines(file));
+                Ui.AssertProperties(expected, DeviceData.readConfig(file));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = userCulture;
+            }
         }
 
         [Fact]

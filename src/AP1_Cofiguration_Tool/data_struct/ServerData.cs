@@ -12,8 +12,7 @@ namespace AP1_Cofiguration_Tool.data_struct
         private int enable;
         private string url;
         /// <summary>
-        /// licenseKey is filled by readConfig from NET_LICENSE_KEY; writeConfig has no call for
-        /// that key.
+        /// licenseKey is read from and written to NET_LICENSE_KEY.
         /// </summary>
         private string licenseKey;
         private string netDasKey;
@@ -184,6 +183,7 @@ namespace AP1_Cofiguration_Tool.data_struct
             UserPreference.WriteConfig(filePath, "SERVER", "NET_ENABLE", Enable.ToString());
             // The URL is written as stored, with no format check.
             UserPreference.WriteConfig(filePath, "SERVER", "NET_URL", Url);
+            UserPreference.WriteConfig(filePath, "SERVER", "NET_LICENSE_KEY", LicenseKey);
             // NET_DASKEY is written from the backing field; the property returns the same value.
             UserPreference.WriteConfig(filePath, "SERVER", "NET_DASKEY", netDasKey);
             UserPreference.WriteConfig(filePath, "SERVER", "NET_UPLOAD_LIVE_TRACK", UploadLiveTrack.ToString());

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
@@ -23,15 +24,22 @@ namespace AP1_Cofiguration_Tool.@global
             return stringToInt(textBox.Text, fallback);
         }
 
+        /// <summary>
+        /// A number from the settings file, which writes it with a decimal point in every culture.
+        /// </summary>
         public static double stringToDouble(string value, double fallback)
         {
             double result;
-            return double.TryParse(value, out result) ? result : fallback;
+            return double.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out result) ? result : fallback;
         }
 
+        /// <summary>
+        /// A number that the user typed, in the user's culture.
+        /// </summary>
         public static double stringToDouble(TextBox textBox, double fallback)
         {
-            return stringToDouble(textBox.Text, fallback);
+            double result;
+            return double.TryParse(textBox.Text, out result) ? result : fallback;
         }
 
         /// <summary>

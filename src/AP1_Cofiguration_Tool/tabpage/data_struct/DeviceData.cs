@@ -1,3 +1,4 @@
+using System.Globalization;
 using AP1_Cofiguration_Tool.@global;
 
 namespace AP1_Cofiguration_Tool.tabpage.data_struct
@@ -19,8 +20,7 @@ namespace AP1_Cofiguration_Tool.tabpage.data_struct
         int ignOnCanLoad;
         int ignOffCanLoad;
         /// <summary>
-        /// These two hold WINTER_PERIOD_START and WINTER_PERIOD_END, but writeConfig never saves
-        /// them back.
+        /// These two hold WINTER_PERIOD_START and WINTER_PERIOD_END.
         /// </summary>
         double winterStartVoltage;
         double winterStopVoltage;
@@ -122,7 +122,10 @@ namespace AP1_Cofiguration_Tool.tabpage.data_struct
 
         public void writeConfig(string filePath)
         {
-            UserPreference.WriteConfig(filePath, "DEVICE", "SLEEP_VOLTAGE", SleepVoltage.ToString());
+            // The invariant culture keeps the decimal point that the device and readConfig expect.
+            UserPreference.WriteConfig(filePath, "DEVICE", "SLEEP_VOLTAGE", SleepVoltage.ToString(CultureInfo.InvariantCulture));
+            UserPreference.WriteConfig(filePath, "DEVICE", "WINTER_PERIOD_START", WinterStartVoltage.ToString(CultureInfo.InvariantCulture));
+            UserPreference.WriteConfig(filePath, "DEVICE", "WINTER_PERIOD_END", WinterStopVoltage.ToString(CultureInfo.InvariantCulture));
             UserPreference.WriteConfig(filePath, "DEVICE", "CUSTOM_IGNITION", CustomIGN.ToString());
             // The old key spelling POWER_TYPE is removed so that only POWERTYPE remains in the
             // file.
@@ -132,6 +135,10 @@ namespace AP1_Cofiguration_Tool.tabpage.data_struct
             // Written back in seconds, the inverse of the /60 on read; for example, 10 min becomes
             // 600.
             UserPreference.WriteConfig(filePath, "DEVICE", "POWEROFF_DELAY", (PowerOffDelay * 60).ToString());
+            UserPreference.WriteConfig(filePath, "DEVICE", "ACC_ON_VOLTAGE", AccOnVolt.ToString(CultureInfo.InvariantCulture));
+            UserPreference.WriteConfig(filePath, "DEVICE", "ACC_OFF_VOLTAGE", AccOffVolt.ToString(CultureInfo.InvariantCulture));
+            UserPreference.WriteConfig(filePath, "DEVICE", "IGNITION_ON_CANLOAD", IgnOnCanLoad.ToString());
+            UserPreference.WriteConfig(filePath, "DEVICE", "IGNITION_OFF_CANLOAD", IgnOffCanLoad.ToString());
             UserPreference.WriteConfig(filePath, "DEVICE", "SLEEP_ENABLE", SleepEnable.ToString());
             UserPreference.WriteConfig(filePath, "DEVICE", "WAKEUP_INTERVAL", (WakeUpInterval * 3600).ToString());
             UserPreference.WriteConfig(filePath, "DEVICE", "REGISTER_INTERVAL", (RegisterInterval*60).ToString());
