@@ -75,6 +75,15 @@ namespace AP1_Configuration_Tool.Tests
         }
 
         [Fact]
+        public void Event_PreSet_WritesTheSensitivityTableNotTheFilesThresholds()
+        {
+            SettingsData shown = SettingsData.init();
+            shown.GsensorData = new GsensorData(mode: 0, sensitivity: 7, eventThreshold: new EventThreshold(1234));
+            string file = WriteThroughTab("TabEvent", shown, settings => settings.GsensorData = new GsensorData());
+            Ui.AssertProperties(EventThreshold.GetTable(7), GsensorData.readConfig(file).EventThreshold);
+        }
+
+        [Fact]
         public void Device_PowerType7_LocksTheEventSpeedSourceToGpsOnly()
         {
             using (Form_Main form = Ui.StartMain())

@@ -233,10 +233,12 @@ namespace AP1_Cofiguration_Tool.tabpage
             this.EnableSensitivitySetting(this.radioButtonCustom.Checked);
             this.EnableTriggerHighImpactEventOnly(this.checkBoxTriggerImactOnly.Checked ? false : true);
             // In preset mode the thresholds follow the selected sensitivity level, so the stored
-            // table is replaced to match even if the file held custom numbers.
+            // table and the boxes that KeepConfig reads are replaced to match even if the file held
+            // custom numbers.
             if (!this.radioButtonCustom.Checked)
             {
                 this.settings.GsensorData.EventThreshold = EventThreshold.GetTable((int)this.GetComboBoxItemValue(this.comboBoxSensitivity));
+                this.SetEventThresholdToValue(this.settings.GsensorData.EventThreshold);
             }
         }
 
