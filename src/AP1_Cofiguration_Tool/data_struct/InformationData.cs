@@ -1,3 +1,4 @@
+using System.Linq;
 using AP1_Cofiguration_Tool.global;
 
 namespace AP1_Cofiguration_Tool.data_struct
@@ -89,19 +90,19 @@ namespace AP1_Cofiguration_Tool.data_struct
             string _vin = UserPreference.ReadConfig(filePath, "SYSTEM", "VIN", "");
 
             string[] dstStarts = _dstStart.Split('.');
-            // Convert.ToInt32 accepts the leading zeros that writeConfig adds, so "03" reads back
-            // as 3.
-            int iDstStart_Month = System.Convert.ToInt32(dstStarts[0]);
-            int iDstStart_Order = System.Convert.ToInt32(dstStarts[1]);
-            int iDstStart_Day = System.Convert.ToInt32(dstStarts[2]);
-            int iDstStart_Hour = System.Convert.ToInt32(dstStarts[3]);
+            // stringToInt accepts the leading zeros that writeConfig adds, so "03" reads back as 3;
+            // a part that is missing or not a number takes its value from the default 01.01.00.00.
+            int iDstStart_Month = Utility.stringToInt(dstStarts.ElementAtOrDefault(0), 1);
+            int iDstStart_Order = Utility.stringToInt(dstStarts.ElementAtOrDefault(1), 1);
+            int iDstStart_Day = Utility.stringToInt(dstStarts.ElementAtOrDefault(2), 0);
+            int iDstStart_Hour = Utility.stringToInt(dstStarts.ElementAtOrDefault(3), 0);
 
-            // DST_END follows the same four-part rule and the same failures as DST_START.
+            // DST_END follows the same four-part rule and the same fallbacks as DST_START.
             string[] dstEnds = _dstEnd.Split('.');
-            int iDstEnd_Month = System.Convert.ToInt32(dstEnds[0]);
-            int iDstEnd_Order = System.Convert.ToInt32(dstEnds[1]);
-            int iDstEnd_Day = System.Convert.ToInt32(dstEnds[2]);
-            int iDstEnd_Hour = System.Convert.ToInt32(dstEnds[3]);
+            int iDstEnd_Month = Utility.stringToInt(dstEnds.ElementAtOrDefault(0), 1);
+            int iDstEnd_Order = Utility.stringToInt(dstEnds.ElementAtOrDefault(1), 1);
+            int iDstEnd_Day = Utility.stringToInt(dstEnds.ElementAtOrDefault(2), 0);
+            int iDstEnd_Hour = Utility.stringToInt(dstEnds.ElementAtOrDefault(3), 0);
 
             InformationData result = new InformationData(
                offset: Utility.stringToInt(_timeOffset, 0),
