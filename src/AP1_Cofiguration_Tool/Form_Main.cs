@@ -239,23 +239,29 @@ namespace AP1_Cofiguration_Tool
 
         private void buttonAbout_Click(object sender, EventArgs e)
         {
-            MenuAbout menu = new MenuAbout();
-            menu.ShowDialog();
+            using (MenuAbout menu = new MenuAbout())
+            {
+                menu.ShowDialog();
+            }
         }
 
         private void buttonSettings_Click(object sender, EventArgs e)
         {
-            MenuSettings menu = new MenuSettings(this);
-            if (menu.ShowDialog() == DialogResult.OK)
+            using (MenuSettings menu = new MenuSettings(this))
             {
-                UpdateValues();
+                if (menu.ShowDialog() == DialogResult.OK)
+                {
+                    UpdateValues();
+                }
             }
         }
 
         private void buttonInitSD_Click(object sender, EventArgs e)
         {
-            MenuFormat menu = new MenuFormat();
-            menu.ShowDialog();
+            using (MenuFormat menu = new MenuFormat())
+            {
+                menu.ShowDialog();
+            }
         }
 
         private void buttonOpen_Click(object sender, EventArgs e)
