@@ -44,18 +44,18 @@ namespace AP1_Cofiguration_Tool
         {
             Rectangle screen = Screen.PrimaryScreen.WorkingArea;
             int originalFormHeight = Height;
-            int chagedFormWidth = Width;
-            int chagedFormHeight = Height >= screen.Height ? screen.Height : Height;
-            Location = new Point((screen.Width - chagedFormWidth) / 2, (screen.Height - chagedFormHeight) / 2);
-            Size = new Size(chagedFormWidth, chagedFormHeight);
+            int changedFormWidth = Width;
+            int changedFormHeight = Height >= screen.Height ? screen.Height : Height;
+            Location = new Point((screen.Width - changedFormWidth) / 2, (screen.Height - changedFormHeight) / 2);
+            Size = new Size(changedFormWidth, changedFormHeight);
             // This compares the already-resized Height, so it is true only when the form now fills
             // the working area exactly.
-            tabControlMain.Size = new Size(tabControlMain.Size.Width, Height >= screen.Height ? tabControlMain.Size.Height - (originalFormHeight - chagedFormHeight) : tabControlMain.Size.Height);
+            tabControlMain.Size = new Size(tabControlMain.Size.Width, Height >= screen.Height ? tabControlMain.Size.Height - (originalFormHeight - changedFormHeight) : tabControlMain.Size.Height);
             foreach (Control control in Controls)
             {
                 if (control != tabControlMain)
                 {
-                    changeButtonLocation(control, originalFormHeight - chagedFormHeight);
+                    changeButtonLocation(control, originalFormHeight - changedFormHeight);
                 }
             }
         }

@@ -219,12 +219,12 @@ namespace AP1_Cofiguration_Tool.data_struct
         /// </summary>
         public static ConnectivityData readConfig(string filePath)
         {
-            string ni = UserPreference.ReadConfig(filePath, "CONNECTIVITY", "NET_3G_ENABLE", "1");
-            string da = UserPreference.ReadConfig(filePath, "CONNECTIVITY", "NET_3G_DIAL", "0");
-            string ap = UserPreference.ReadConfig(filePath, "CONNECTIVITY", "NET_3G_APN", "apn.example");
-            string ui = UserPreference.ReadConfig(filePath, "CONNECTIVITY", "NET_3G_USER", "");
-            string pa = UserPreference.ReadConfig(filePath, "CONNECTIVITY", "NET_3G_PASS", "");
-            string au = UserPreference.ReadConfig(filePath, "CONNECTIVITY", "NET_3G_AUTH", "0");
+            string enable = UserPreference.ReadConfig(filePath, "CONNECTIVITY", "NET_3G_ENABLE", "1");
+            string dial = UserPreference.ReadConfig(filePath, "CONNECTIVITY", "NET_3G_DIAL", "0");
+            string apn = UserPreference.ReadConfig(filePath, "CONNECTIVITY", "NET_3G_APN", "apn.example");
+            string user = UserPreference.ReadConfig(filePath, "CONNECTIVITY", "NET_3G_USER", "");
+            string password = UserPreference.ReadConfig(filePath, "CONNECTIVITY", "NET_3G_PASS", "");
+            string auth = UserPreference.ReadConfig(filePath, "CONNECTIVITY", "NET_3G_AUTH", "0");
             string smsc = UserPreference.ReadConfig(filePath, "CONNECTIVITY", "NET_3G_SMSC", "");
             string lteonly = UserPreference.ReadConfig(filePath, "CONNECTIVITY", "NET_3G_LTEONLY", "0");
             string plmn = UserPreference.ReadConfig(filePath, "CONNECTIVITY", "NET_3G_PLMN", "");
@@ -261,7 +261,7 @@ namespace AP1_Cofiguration_Tool.data_struct
             string wifissid10 = UserPreference.ReadConfig(filePath, "CONNECTIVITY", "WIFI_SSID10", "");
             string wifipass10 = UserPreference.ReadConfig(filePath, "CONNECTIVITY", "WIFI_PASS10", "");
 
-            string wifiremotess = UserPreference.ReadConfig(filePath, "CONNECTIVITY", "REMOTE_WIFI_SSID", "");
+            string wifiremotessid = UserPreference.ReadConfig(filePath, "CONNECTIVITY", "REMOTE_WIFI_SSID", "");
             string wifiremotepass = UserPreference.ReadConfig(filePath, "CONNECTIVITY", "REMOTE_WIFI_PASS", "");
 
             string wifiagpstoken = UserPreference.ReadConfig(filePath, "CONNECTIVITY", "AGPS_TOKEN", "AGPS_TOKEN_PLACEHOLDER");
@@ -273,12 +273,12 @@ namespace AP1_Cofiguration_Tool.data_struct
             // exactly; swapping two adjacent strings, such as an SSID and its password, still
             // compiles.
             ConnectivityData data = new ConnectivityData(
-                Utility.stringToInt(ni, 0), da, ap, ui, pa, Utility.stringToInt(au, 0), 
+                Utility.stringToInt(enable, 0), dial, apn, user, password, Utility.stringToInt(auth, 0), 
                 smsc, Utility.stringToInt(lteonly, 0), plmn, Utility.stringToInt(hotspot, 0),
                 Utility.stringToInt(wifiap, 0), Utility.stringToInt(wifiapselected, 0), 
                 wifissid1, wifipass1, wifissid2, wifipass2, wifissid3, wifipass3, wifissid4, wifipass4, 
                 wifissid5, wifipass5, wifissid6, wifipass6, wifissid7, wifipass7, wifissid8, wifipass8,
-                wifissid9, wifipass9, wifissid10, wifipass10, wifiremotess, wifiremotepass,wifiagpstoken);
+                wifissid9, wifipass9, wifissid10, wifipass10, wifiremotessid, wifiremotepass,wifiagpstoken);
 
             return data;
         }

@@ -399,7 +399,7 @@ namespace AP1_Cofiguration_Tool.data_struct
         {
             string fcwEnable = UserPreference.ReadConfig(filePath, "EVENT", "FCW_ENABLE", "1");
             string fcwRep = UserPreference.ReadConfig(filePath, "EVENT", "FCW_REPEAT", "0");
-            string fcwRan = UserPreference.ReadConfig(filePath, "EVENT", "FCW_RECORD", "1");
+            string fcwRecord = UserPreference.ReadConfig(filePath, "EVENT", "FCW_RECORD", "1");
             string fcwSens = UserPreference.ReadConfig(filePath, "EVENT", "FCW_SENSITIVITY", "3");
             string fcwSound = UserPreference.ReadConfig(filePath, "EVENT", "FCW_WARN_SOUND", "4");
             string fcw2Sound = UserPreference.ReadConfig(filePath, "EVENT", "FCW2_WARN_SOUND", "4");
@@ -431,7 +431,7 @@ namespace AP1_Cofiguration_Tool.data_struct
             // differs from the order of the reads above. For example, rapidDecelSound is read
             // before the speed, yet it is passed after rapidDecelTimes. Reordering either list
             // silently swaps fields.
-            return new EventData(Utility.stringToInt(fcwEnable), Utility.stringToInt(fcwRep), Utility.stringToInt(fcwRan), Utility.stringToInt(fcwSens), Utility.stringToInt(fcwSound), Utility.stringToInt(fcw2Sound), Utility.stringToInt(hmwEn), Utility.stringToInt(hmwRep), Utility.stringToInt(hmwRealert), Utility.stringToInt(hmwSens), Utility.stringToInt(hmwSound), Utility.stringToInt(ldwEnable), Utility.stringToInt(ldwSpeed), Utility.stringToInt(ldwLeftSens), Utility.stringToInt(ldwRightSens), Utility.stringToInt(ldwSound), Utility.stringToInt(rapidDecelEnable), Utility.stringToInt(rapidDecelSpeed), Utility.stringToInt(rapidDecelTimes), Utility.stringToInt(rapidDecelSound), Utility.stringToInt(speedingRecord), Utility.stringToInt(speedingLimit), Utility.stringToInt(speedingSound), Utility.stringToInt(panicButtonRecord), Utility.stringToInt(panicSound), Utility.stringToInt(speedSource));
+            return new EventData(Utility.stringToInt(fcwEnable), Utility.stringToInt(fcwRep), Utility.stringToInt(fcwRecord), Utility.stringToInt(fcwSens), Utility.stringToInt(fcwSound), Utility.stringToInt(fcw2Sound), Utility.stringToInt(hmwEn), Utility.stringToInt(hmwRep), Utility.stringToInt(hmwRealert), Utility.stringToInt(hmwSens), Utility.stringToInt(hmwSound), Utility.stringToInt(ldwEnable), Utility.stringToInt(ldwSpeed), Utility.stringToInt(ldwLeftSens), Utility.stringToInt(ldwRightSens), Utility.stringToInt(ldwSound), Utility.stringToInt(rapidDecelEnable), Utility.stringToInt(rapidDecelSpeed), Utility.stringToInt(rapidDecelTimes), Utility.stringToInt(rapidDecelSound), Utility.stringToInt(speedingRecord), Utility.stringToInt(speedingLimit), Utility.stringToInt(speedingSound), Utility.stringToInt(panicButtonRecord), Utility.stringToInt(panicSound), Utility.stringToInt(speedSource));
         }
 
         /// <summary>

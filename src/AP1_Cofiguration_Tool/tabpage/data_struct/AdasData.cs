@@ -121,7 +121,7 @@ namespace AP1_Cofiguration_Tool.tabpage.data_struct
             string savedAdasDisable = UserPreference.ReadConfig(filePath, "ADASCAMERA", "ADAS_DISABLE", "1");
             string savedCameraHeight = UserPreference.ReadConfig(filePath, "ADASCAMERA", "ADASLOC_HEIGHT", "150");
             string savedOffsetOfCenter = UserPreference.ReadConfig(filePath, "ADASCAMERA", "ADASLOC_OFFSET_CENTER", "0");
-            string savedCamToCenter = UserPreference.ReadConfig(filePath, "ADASCAMERA", "ADASLOC_CAM_TO_WHEEL", "80");
+            string savedCamToWheel = UserPreference.ReadConfig(filePath, "ADASCAMERA", "ADASLOC_CAM_TO_WHEEL", "80");
             string savedVehicleWidth = UserPreference.ReadConfig(filePath, "ADASCAMERA", "ADASLOC_VEHICLE_WIDTH", "180");
             string savedCamToBumper = UserPreference.ReadConfig(filePath, "ADASCAMERA", "ADASLOC_CAM_TO_BUMPER", "120");
             string savedImageHeight = UserPreference.ReadConfig(filePath, "ADASCAMERA", "ADASANGLE_IMAGE_HEIGHT", "720");
@@ -134,7 +134,7 @@ namespace AP1_Cofiguration_Tool.tabpage.data_struct
             // The distances are parsed as int, so a decimal value saved from the double fields,
             // such as "150.5", is parsed with fallback 0. The exact result depends on
             // Utility.stringToInt.
-            return new AdasData(AdasDisableToIndex(Utility.stringToInt(savedAdasDisable,0)), Utility.stringToInt(savedVehicleWidth, 0), Utility.stringToInt(savedCamToCenter,0), Utility.stringToInt(savedCamToBumper, 0),
+            return new AdasData(AdasDisableToIndex(Utility.stringToInt(savedAdasDisable,0)), Utility.stringToInt(savedVehicleWidth, 0), Utility.stringToInt(savedCamToWheel,0), Utility.stringToInt(savedCamToBumper, 0),
                 Utility.stringToInt(savedCameraHeight, 0), Utility.stringToInt(savedOffsetOfCenter, 0), Utility.stringToInt(savedVanishingLine, 0),
                 Utility.stringToInt(savedHoodLine,0), Utility.stringToInt(savedImageHeight, 0), Utility.stringToInt(savedImageWidth, 0), new VehicleInfoData(savedCarModel,savedCarManu,savedCarYear));
         }

@@ -78,7 +78,7 @@ namespace AP1_Cofiguration_Tool.tabpage.data_struct
         public static DeviceData readConfig(string filePath)
         {
             string sleepVolt = UserPreference.ReadConfig(filePath, "DEVICE", "SLEEP_VOLTAGE", "11.8");
-            string winterPeriodSrt =UserPreference.ReadConfig(filePath, "DEVICE", "WINTER_PERIOD_START", "11");
+            string winterPeriodStart =UserPreference.ReadConfig(filePath, "DEVICE", "WINTER_PERIOD_START", "11");
             string winterPeriodEnd =UserPreference.ReadConfig(filePath, "DEVICE", "WINTER_PERIOD_END", "2");
             string customIGN =UserPreference.ReadConfig(filePath, "DEVICE", "CUSTOM_IGNITION", "0");
             // The read default "6" differs from the constructor default 0.
@@ -91,8 +91,8 @@ namespace AP1_Cofiguration_Tool.tabpage.data_struct
             string ignOffCanLoad =UserPreference.ReadConfig(filePath, "DEVICE", "IGNITION_OFF_CANLOAD", "1000");
             string sleepEnable = UserPreference.ReadConfig(filePath, "DEVICE", "SLEEP_ENABLE", "1");
             string gpiBoot = UserPreference.ReadConfig(filePath, "DEVICE", "GPI_WAKEUP", "1");
-            string registerInningerval = UserPreference.ReadConfig(filePath, "DEVICE", "REGISTER_INTERVAL", "60");
-            string wakeUPInterval = UserPreference.ReadConfig(filePath, "DEVICE", "WAKEUP_INTERVAL", "3600");
+            string registerInterval = UserPreference.ReadConfig(filePath, "DEVICE", "REGISTER_INTERVAL", "60");
+            string wakeUpInterval = UserPreference.ReadConfig(filePath, "DEVICE", "WAKEUP_INTERVAL", "3600");
             string gSensorWakeUp = UserPreference.ReadConfig(filePath, "DEVICE", "GSENSOR_WAKEUP", "0");
             string gSensorThreshold = UserPreference.ReadConfig(filePath, "DEVICE", "GSENSOR_MOVE_TH", "1");
             string gSensorMoveDelay = UserPreference.ReadConfig(filePath, "DEVICE", "GSENSOR_MOVE_DELAY", "60");
@@ -108,11 +108,11 @@ namespace AP1_Cofiguration_Tool.tabpage.data_struct
                     Utility.stringToDouble(accOffVolt, 0),
                     Utility.stringToInt(ignOnCanLoad, 0),
                     Utility.stringToInt(ignOffCanLoad,0),
-                    Utility.stringToDouble(winterPeriodSrt, 0),
+                    Utility.stringToDouble(winterPeriodStart, 0),
                     Utility.stringToDouble(winterPeriodEnd, 0),
                     Utility.stringToInt(sleepEnable, 0),
-                    Utility.stringToInt(registerInningerval, 0) / (60),
-                    Utility.stringToInt(wakeUPInterval, 0) / (3600),
+                    Utility.stringToInt(registerInterval, 0) / (60),
+                    Utility.stringToInt(wakeUpInterval, 0) / (3600),
                     Utility.stringToInt(gpiBoot, 0),
                     Utility.stringToInt(gSensorThreshold, 0),
                     Utility.stringToInt(gSensorMoveDelay, 0),
