@@ -19,11 +19,8 @@ namespace AP1_Cofiguration_Tool.tabpage.data_struct
         double accOffVolt;
         int ignOnCanLoad;
         int ignOffCanLoad;
-        /// <summary>
-        /// These two hold WINTER_PERIOD_START and WINTER_PERIOD_END.
-        /// </summary>
-        double winterStartVoltage;
-        double winterStopVoltage;
+        double winterPeriodStart;
+        double winterPeriodEnd;
         int sleepEnable;
         int gpiBoot;
         int registerInterval;
@@ -41,8 +38,8 @@ namespace AP1_Cofiguration_Tool.tabpage.data_struct
         public double AccOffVolt { get => accOffVolt; set => accOffVolt = value; }
         public int IgnOnCanLoad { get => ignOnCanLoad; set => ignOnCanLoad = value; }
         public int IgnOffCanLoad { get => ignOffCanLoad; set => ignOffCanLoad = value; }
-        public double WinterStartVoltage { get => winterStartVoltage; set => winterStartVoltage = value; }
-        public double WinterStopVoltage { get => winterStopVoltage; set => winterStopVoltage = value; }
+        public double WinterPeriodStart { get => winterPeriodStart; set => winterPeriodStart = value; }
+        public double WinterPeriodEnd { get => winterPeriodEnd; set => winterPeriodEnd = value; }
         public int SleepEnable { get => sleepEnable; set => sleepEnable = value; }
         public int RegisterInterval { get => registerInterval; set => registerInterval = value; }
         public int WakeUpInterval { get => wakeUpInterval; set => wakeUpInterval = value; }
@@ -52,7 +49,7 @@ namespace AP1_Cofiguration_Tool.tabpage.data_struct
         public int GSensorWakeUp { get => gSensorWakeUp; set => gSensorWakeUp = value; }
         public DeviceData(int customIGN = 0, int powerType = 0, int powerSubType = 0, int powerOffDelay = 10, double sleepVoltage = 11.8,
             double accOnVolt = 13.0, double accOffVolt = 12.5, int ignOnCanLoad = 10000, int ignOffCanLoad = 1000,
-            double winterStartVoltage = 11.0, double winterStopVoltage = 2.0, int sleepEnable = 1, int registerInterval = 0, 
+            double winterPeriodStart = 11.0, double winterPeriodEnd = 2.0, int sleepEnable = 1, int registerInterval = 0, 
             int wakeUpInterval = 1, int gpiBoot = 1, int gSensorThreshold = 1, int gSensorMoveDelay =60, int gSensorWakeUp = 0)
         {
             CustomIGN = customIGN;
@@ -64,8 +61,8 @@ namespace AP1_Cofiguration_Tool.tabpage.data_struct
             AccOffVolt = accOffVolt;
             IgnOnCanLoad = ignOnCanLoad;
             IgnOffCanLoad = ignOffCanLoad;
-            WinterStartVoltage = winterStartVoltage;
-            WinterStopVoltage = winterStopVoltage;
+            WinterPeriodStart = winterPeriodStart;
+            WinterPeriodEnd = winterPeriodEnd;
             SleepEnable = sleepEnable;
             RegisterInterval = registerInterval;
             WakeUpInterval = wakeUpInterval;
@@ -124,8 +121,8 @@ namespace AP1_Cofiguration_Tool.tabpage.data_struct
         {
             // The invariant culture keeps the decimal point that the device and readConfig expect.
             UserPreference.WriteConfig(filePath, "DEVICE", "SLEEP_VOLTAGE", SleepVoltage.ToString(CultureInfo.InvariantCulture));
-            UserPreference.WriteConfig(filePath, "DEVICE", "WINTER_PERIOD_START", WinterStartVoltage.ToString(CultureInfo.InvariantCulture));
-            UserPreference.WriteConfig(filePath, "DEVICE", "WINTER_PERIOD_END", WinterStopVoltage.ToString(CultureInfo.InvariantCulture));
+            UserPreference.WriteConfig(filePath, "DEVICE", "WINTER_PERIOD_START", WinterPeriodStart.ToString(CultureInfo.InvariantCulture));
+            UserPreference.WriteConfig(filePath, "DEVICE", "WINTER_PERIOD_END", WinterPeriodEnd.ToString(CultureInfo.InvariantCulture));
             UserPreference.WriteConfig(filePath, "DEVICE", "CUSTOM_IGNITION", CustomIGN.ToString());
             // The old key spelling POWER_TYPE is removed so that only POWERTYPE remains in the
             // file.
