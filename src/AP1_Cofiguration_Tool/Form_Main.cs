@@ -103,7 +103,6 @@ namespace AP1_Cofiguration_Tool
             }
 
             DateTime dateTime = DateTime.Now;
-            string DateString = string.Format("{0:F}", dateTime);
             // The "en-US" culture fixes the month names, whatever the user's locale is.
             string result = dateTime.ToString("dd MMMM yyyy HH:mm:ss ", System.Globalization.CultureInfo.GetCultureInfo("en-US"));
             List<string> data = FindLine(filePath);
@@ -300,7 +299,7 @@ namespace AP1_Cofiguration_Tool
                 {
                     // Any existing file is deleted first. A failed delete is ignored, and
                     // WriteConfig still runs on the path.
-                    string saveFilePath = sfd.FileName.ToString();
+                    string saveFilePath = sfd.FileName;
                     try
                     {
                         if (File.Exists(saveFilePath))

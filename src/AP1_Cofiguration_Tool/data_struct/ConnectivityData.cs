@@ -272,15 +272,13 @@ namespace AP1_Cofiguration_Tool.data_struct
             // arguments are positional, so their order must match the constructor's parameter list
             // exactly; swapping two adjacent strings, such as an SSID and its password, still
             // compiles.
-            ConnectivityData data = new ConnectivityData(
+            return new ConnectivityData(
                 Utility.stringToInt(enable, 0), dial, apn, user, password, Utility.stringToInt(auth, 0), 
                 smsc, Utility.stringToInt(lteonly, 0), plmn, Utility.stringToInt(hotspot, 0),
                 Utility.stringToInt(wifiap, 0), Utility.stringToInt(wifiapselected, 0), 
                 wifissid1, wifipass1, wifissid2, wifipass2, wifissid3, wifipass3, wifissid4, wifipass4, 
                 wifissid5, wifipass5, wifissid6, wifipass6, wifissid7, wifipass7, wifissid8, wifipass8,
                 wifissid9, wifipass9, wifissid10, wifipass10, wifiremotessid, wifiremotepass,wifiagpstoken);
-
-            return data;
         }
 
         /// <summary>

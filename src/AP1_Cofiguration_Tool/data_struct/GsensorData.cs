@@ -162,9 +162,8 @@ namespace AP1_Cofiguration_Tool.data_struct
         }
 
         /// <summary>
-        /// A null eventThreshold is replaced by a new object with the file defaults, so a freshly
-        /// built instance always has thresholds. The explicit values written out in that
-        /// replacement equal EventThreshold's own defaults.
+        /// A null eventThreshold is replaced by a new object with EventThreshold's defaults, which
+        /// are also the file defaults, so a freshly built instance always has thresholds.
         /// </summary>
         public GsensorData(int beep = 1, int record = 1, int mode = 1, int adjustSpeed = 1, int zAxisOn = 1, int sensitivity = 5, EventThreshold eventThreshold = null, int tEcallX = 3000, int tEcallY = 3000, int tEcallZ = 3000, int highImpactOnly = 1)
         {
@@ -174,7 +173,7 @@ namespace AP1_Cofiguration_Tool.data_struct
             AdjustSpeed = adjustSpeed;
             ZAxisOn = zAxisOn;
             Sensitivity = sensitivity;
-            this.eventThreshold = ((eventThreshold == null) ? new EventThreshold(2500, 2500, 2500, 1, 1, 1, 750, 750, 3, 3) : eventThreshold);
+            this.eventThreshold = eventThreshold ?? new EventThreshold();
             TEcallX = tEcallX;
             TEcallY = tEcallY;
             TEcallZ = tEcallZ;

@@ -104,7 +104,7 @@ namespace AP1_Cofiguration_Tool.data_struct
             int iDstEnd_Day = Utility.stringToInt(dstEnds.ElementAtOrDefault(2), 0);
             int iDstEnd_Hour = Utility.stringToInt(dstEnds.ElementAtOrDefault(3), 0);
 
-            InformationData result = new InformationData(
+            return new InformationData(
                offset: Utility.stringToInt(_timeOffset, 0),
                gpsTimeSync: Utility.stringToInt(_gpsTimeSync, 0),
                dayLightTimeSetting: Utility.stringToInt(_dstEnable, 0),
@@ -120,7 +120,6 @@ namespace AP1_Cofiguration_Tool.data_struct
                driverId: _driverId,
                model: _model,
                vin: _vin);
-           return result;
         }
         /**
          * Writes this object to config-file

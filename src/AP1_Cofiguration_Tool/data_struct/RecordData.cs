@@ -79,7 +79,7 @@ namespace AP1_Cofiguration_Tool.data_struct
             string encryptionNo = encryption == "" ? "": Utility.Base64Decode(encryption);
 
             // Named arguments keep each parsed value tied to its parameter regardless of order.
-            RecordData result = new RecordData(
+            return new RecordData(
                              recordMode: Utility.stringToInt(recordMode, 0),
                              videoQuality: Utility.stringToInt(videoQuality, 0),
                              videoFps: Utility.stringToInt(videoFps, 0),
@@ -93,7 +93,6 @@ namespace AP1_Cofiguration_Tool.data_struct
                              sdDrivingOverwrite: Utility.stringToInt(sdDrivingOverwrite, 0),
                              encryptionNo: encryptionNo
                              );
-            return result;
         }
 
         /**

@@ -25,7 +25,7 @@ namespace AP1_Cofiguration_Tool.tabpage.data_struct
         /// </summary>
         public static int getVyMin(int height)
         {
-            double vanishYRatio = (double)height / (double)imageHeight;
+            double vanishYRatio = (double)height / imageHeight;
             return (int)(vanishFHDExeptionYMin * vanishYRatio);
         }
 
@@ -34,7 +34,7 @@ namespace AP1_Cofiguration_Tool.tabpage.data_struct
         /// </summary>
         public static int getVyMax(int height)
         {
-            double vanishYRatio = (double)height / (double)imageHeight;
+            double vanishYRatio = (double)height / imageHeight;
             return (int)(vanishFHDExeptionYMax * vanishYRatio);
         }
     }
@@ -112,7 +112,7 @@ namespace AP1_Cofiguration_Tool.tabpage.data_struct
             Height = height;
             Width = width;
             // VehicleInfo is never null after construction, so writeConfig can read its members.
-            VehicleInfo = vehicleInfoData != null ? vehicleInfoData : new VehicleInfoData();
+            VehicleInfo = vehicleInfoData ?? new VehicleInfoData();
         }
 
         public static AdasData readConfig(string filePath)
