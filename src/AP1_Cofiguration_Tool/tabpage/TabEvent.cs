@@ -229,9 +229,9 @@ namespace AP1_Cofiguration_Tool.tabpage
             this.checkBoxTriggerImactOnly.Checked = (1 == this.settings.GsensorData.HighImpactOnly);
             // G-sensor recording cannot be toggled while RecordMode is 1 or 3; the stored Record
             // value is left as it is.
-            this.checkBoxRecord.Enabled = ((this.settings.RecordData.RecordMode != 1 && this.settings.RecordData.RecordMode != 3) ? true : false);
+            this.checkBoxRecord.Enabled = (this.settings.RecordData.RecordMode != 1 && this.settings.RecordData.RecordMode != 3);
             this.EnableSensitivitySetting(this.radioButtonCustom.Checked);
-            this.EnableTriggerHighImpactEventOnly(this.checkBoxTriggerImactOnly.Checked ? false : true);
+            this.EnableTriggerHighImpactEventOnly(!this.checkBoxTriggerImactOnly.Checked);
             // In preset mode the thresholds follow the selected sensitivity level, so the stored
             // table and the boxes that KeepConfig reads are replaced to match even if the file held
             // custom numbers.
@@ -371,10 +371,10 @@ namespace AP1_Cofiguration_Tool.tabpage
             this.numericImpactHzX.Enabled = value;
             this.numericImpactHzY.Enabled = value;
             // The Z impact fields stay disabled when the Z axis is off, even in custom mode.
-            this.numericImpactHzZ.Enabled = (this.checkBoxTurnZAxisOn.Checked ? value : false);
+            this.numericImpactHzZ.Enabled = (this.checkBoxTurnZAxisOn.Checked && value);
             this.numericImpactThresholdX.Enabled = value;
             this.numericImpactThresholdY.Enabled = value;
-            this.numericImpactThresholdZ.Enabled = (this.checkBoxTurnZAxisOn.Checked ? value : false);
+            this.numericImpactThresholdZ.Enabled = (this.checkBoxTurnZAxisOn.Checked && value);
         }
 
         private void SetRapidDecelerationEnabled(bool value)
@@ -389,7 +389,7 @@ namespace AP1_Cofiguration_Tool.tabpage
         {
             // Record is only offered while RecordMode is not 1 or 3 and the limit is above 0; a
             // limit of 0 disables all speeding options.
-            this.checkBoxSpeedingRecord.Enabled = ((this.settings.RecordData.RecordMode != 1 && this.settings.RecordData.RecordMode != 3) ? (value > 0) : false);
+            this.checkBoxSpeedingRecord.Enabled = (this.settings.RecordData.RecordMode != 1 && this.settings.RecordData.RecordMode != 3 && value > 0);
             this.comboBoxSpeedingSound.Enabled = (value > 0);
             this.OverspeedSoundPlayButton.Enabled = (value > 0);
         }
@@ -481,8 +481,8 @@ namespace AP1_Cofiguration_Tool.tabpage
         {
             // Z impact fields are editable only in custom mode with the Z axis on, matching
             // EnableSensitivitySetting.
-            this.numericImpactHzZ.Enabled = (this.radioButtonCustom.Checked ? this.checkBoxTurnZAxisOn.Checked : false);
-            this.numericImpactThresholdZ.Enabled = (this.radioButtonCustom.Checked ? this.checkBoxTurnZAxisOn.Checked : false);
+            this.numericImpactHzZ.Enabled = (this.radioButtonCustom.Checked && this.checkBoxTurnZAxisOn.Checked);
+            this.numericImpactThresholdZ.Enabled = (this.radioButtonCustom.Checked && this.checkBoxTurnZAxisOn.Checked);
         }
 
         private void comboBoxGsensorSound_SelectedIndexChanged(object sender, EventArgs e)
@@ -551,7 +551,7 @@ namespace AP1_Cofiguration_Tool.tabpage
             // GSensorKeepConfig.
             if (!this.radioButtonPreSet.Checked)
             {
-                this.EnableTriggerHighImpactEventOnly(this.checkBoxTriggerImactOnly.Checked ? false : true);
+                this.EnableTriggerHighImpactEventOnly(!this.checkBoxTriggerImactOnly.Checked);
             }
         }
 
