@@ -194,14 +194,14 @@ namespace AP1_Cofiguration_Tool
             tabList.Add(new TabServer(settings));
             tabList.Add(new TabInformation(settings));
 
-            CreateTabPage("Device", tabList[0]);
-            CreateTabPage("Record", tabList[1]);
-            CreateTabPage("ADAS", tabList[2]);
-            CreateTabPage("Event", tabList[3]);
-            CreateTabPage("Connectivity", tabList[4]);
-            CreateTabPage("Server", tabList[5]);
-            CreateTabPage("Information", tabList[6]);
-            tabControlMain.SelectedIndex = 0;
+            CreateTabPage("Device", tabList[(int)TabNumber.Device]);
+            CreateTabPage("Record", tabList[(int)TabNumber.Record]);
+            CreateTabPage("ADAS", tabList[(int)TabNumber.ADAS]);
+            CreateTabPage("Event", tabList[(int)TabNumber.Event]);
+            CreateTabPage("Connectivity", tabList[(int)TabNumber.Connectivity]);
+            CreateTabPage("Server", tabList[(int)TabNumber.Server]);
+            CreateTabPage("Information", tabList[(int)TabNumber.Infomation]);
+            tabControlMain.SelectedIndex = (int)TabNumber.Device;
             tabControlMain.Selected += tabControlMain_Selected;
         }
 
